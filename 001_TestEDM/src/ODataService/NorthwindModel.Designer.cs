@@ -6,6 +6,19 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("NorthwindModel", "Orders_FK00", "Customers", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ODataService.Customer), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ODataService.Order), true)]
+[assembly: EdmRelationshipAttribute("NorthwindModel", "Orders_FK01", "Shippers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ODataService.Shipper), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ODataService.Order), true)]
+[assembly: EdmRelationshipAttribute("NorthwindModel", "Orders_FK02", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ODataService.Employee), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ODataService.Order), true)]
+[assembly: EdmRelationshipAttribute("NorthwindModel", "Order_Details_FK00", "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ODataService.Product), "Order_Details", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ODataService.Order_Detail), true)]
+[assembly: EdmRelationshipAttribute("NorthwindModel", "Order_Details_FK01", "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ODataService.Order), "Order_Details", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ODataService.Order_Detail), true)]
+[assembly: EdmRelationshipAttribute("NorthwindModel", "Products_FK00", "Suppliers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ODataService.Supplier), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ODataService.Product), true)]
+[assembly: EdmRelationshipAttribute("NorthwindModel", "Products_FK01", "Categories", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ODataService.Category), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ODataService.Product), true)]
+
+#endregion
+
 namespace ODataService
 {
     #region Entities
@@ -1120,6 +1133,150 @@ namespace ODataService
                 }
             }
         }
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Customer")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Customer : EntityObject
+    {
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [DataMemberAttribute()]
+        public global::System.String Customer_ID
+        {
+            get
+            {
+                return _Customer_ID;
+            }
+            set
+            {
+                if (_Customer_ID != value)
+                {
+                    ReportPropertyChanging("Customer_ID");
+                    _Customer_ID = StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("Customer_ID");
+                }
+            }
+        }
+        private global::System.String _Customer_ID;
+        
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Employee")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Employee : EntityObject
+    {
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [DataMemberAttribute()]
+        public int Employee_ID
+        {
+            get
+            {
+                return _Employee_ID;
+            }
+            set
+            {
+                if (_Employee_ID != value)
+                {
+                    ReportPropertyChanging("Employee_ID");
+                    _Employee_ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Employee_ID");
+                }
+            }
+        }
+        private int _Employee_ID;
+        
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Category")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Category : EntityObject
+    {
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [DataMemberAttribute()]
+        public int Category_ID
+        {
+            get
+            {
+                return _Category_ID;
+            }
+            set
+            {
+                if (_Category_ID != value)
+                {
+                    ReportPropertyChanging("Category_ID");
+                    _Category_ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Category_ID");
+                }
+            }
+        }
+        private int _Category_ID;
+        
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Supplier")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Supplier : EntityObject
+    {
+        #region Primitive Properties
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [DataMemberAttribute()]
+        public int Supplier_ID
+        {
+            get
+            {
+                return _Supplier_ID;
+            }
+            set
+            {
+                if (_Supplier_ID != value)
+                {
+                    ReportPropertyChanging("Supplier_ID");
+                    _Supplier_ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Supplier_ID");
+                }
+            }
+        }
+        private int _Supplier_ID;
+        
         #endregion
     }
 

@@ -1,3 +1,15 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("Model", "FK_INTERNATIONALORDERS_ORDERID_ORDERS_ORDERID", "ORDERS", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TestEDM.ORDER), "INTERNATIONALORDERS", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(TestEDM.INTERNATIONALORDER))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("Model", "FK_ORDERS_CUSTOMERID_CUSTOMERS_CUSTOMERID", "CUSTOMERS", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(TestEDM.CUSTOMER), "ORDERS", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TestEDM.ORDER))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("Model", "FK_ORDERDETAILS_ORDERID_ORDERS_ORDERID", "ORDERS", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TestEDM.ORDER), "ORDERDETAILS", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TestEDM.ORDERDETAIL))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("Model", "FK_ORDERDETAILS_PRODUCTID_PRODUCTS_PRODUCTID", "PRODUCTS", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TestEDM.PRODUCT), "ORDERDETAILS", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TestEDM.ORDERDETAIL))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("Model", "FK_TERRITORIES_REGIONID_REGIONS_REGIONID", "REGIONS", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TestEDM.REGION), "TERRITORIES", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TestEDM.TERRITORy))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("Model", "EMPLOYEESTERRITORIES", "EMPLOYEES", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TestEDM.EMPLOYEE), "TERRITORIES", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TestEDM.TERRITORy))]
+
+#endregion
+
 namespace TestEDM {
     using System;
     using System.Data.EntityClient;
@@ -594,6 +606,60 @@ namespace TestEDM {
                 }
             }
         }
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="Model", Name="CUSTOMER")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class CUSTOMER : global::System.Data.Objects.DataClasses.EntityObject {
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String CUSTOMERID {
+            get {
+                return _CUSTOMERID;
+            }
+            set {
+                if ((CUSTOMERID != value)) {
+                    ReportPropertyChanging("CUSTOMERID");
+                    _CUSTOMERID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    ReportPropertyChanged("CUSTOMERID");
+                }
+            }
+        }
+        private global::System.String _CUSTOMERID;
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="Model", Name="PRODUCT")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class PRODUCT : global::System.Data.Objects.DataClasses.EntityObject {
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 PRODUCTID {
+            get {
+                return _PRODUCTID;
+            }
+            set {
+                if ((PRODUCTID != value)) {
+                    ReportPropertyChanging("PRODUCTID");
+                    _PRODUCTID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("PRODUCTID");
+                }
+            }
+        }
+        private global::System.Int32 _PRODUCTID;
     }
     
     #endregion

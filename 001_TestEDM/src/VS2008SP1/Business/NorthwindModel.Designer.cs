@@ -1,3 +1,14 @@
+[assembly: System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("NorthwindModel", "FK_Employees_Employees", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(VS2008SP1.Business.Employees), "Employees1", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(VS2008SP1.Business.Employees))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("NorthwindModel", "EmployeeTerritories", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(VS2008SP1.Business.Employees), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(VS2008SP1.Business.Territories))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("NorthwindModel", "FK_Orders_Employees", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(VS2008SP1.Business.Employees), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(VS2008SP1.Business.Orders))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("NorthwindModel", "FK_RegionInfo_Region", "Region", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(VS2008SP1.Business.Region), "RegionInfo", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(VS2008SP1.Business.RegionInfo))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("NorthwindModel", "FK_Territories_Region", "Region", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(VS2008SP1.Business.Region), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(VS2008SP1.Business.Territories))]
+
+#endregion
+
 namespace VS2008SP1.Business {
     public class NorthwindEntities : System.Data.Objects.ObjectContext {
         private System.Data.Objects.ObjectQuery<Employees> _Employees;
@@ -761,6 +772,181 @@ namespace VS2008SP1.Business {
                 if ((value != null)) {
                     ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Employees>("NorthwindModel.EmployeeTerritories", "Employees", value);
                 }
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Orders")]
+    [System.Serializable()]
+    public class Orders : System.Data.Objects.DataClasses.EntityObject {
+        private int _OrderID;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int OrderID {
+            get {
+                return this._OrderID;
+            }
+            set {
+                this.ReportPropertyChanging("OrderID");
+                this._OrderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Categories")]
+    [System.Serializable()]
+    public class Categories : System.Data.Objects.DataClasses.EntityObject {
+        private int _CategoryID;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int CategoryID {
+            get {
+                return this._CategoryID;
+            }
+            set {
+                this.ReportPropertyChanging("CategoryID");
+                this._CategoryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("CategoryID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="CustomerDemographics")]
+    [System.Serializable()]
+    public class CustomerDemographics : System.Data.Objects.DataClasses.EntityObject {
+        private string _CustomerTypeID;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public string CustomerTypeID {
+            get {
+                return this._CustomerTypeID;
+            }
+            set {
+                this.ReportPropertyChanging("CustomerTypeID");
+                this._CustomerTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("CustomerTypeID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Customers")]
+    [System.Serializable()]
+    public class Customers : System.Data.Objects.DataClasses.EntityObject {
+        private string _CustomerID;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public string CustomerID {
+            get {
+                return this._CustomerID;
+            }
+            set {
+                this.ReportPropertyChanging("CustomerID");
+                this._CustomerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("CustomerID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Order_Details")]
+    [System.Serializable()]
+    public class Order_Details : System.Data.Objects.DataClasses.EntityObject {
+        private int _OrderID;
+
+        private int _ProductID;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int OrderID {
+            get {
+                return this._OrderID;
+            }
+            set {
+                this.ReportPropertyChanging("OrderID");
+                this._OrderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderID");
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int ProductID {
+            get {
+                return this._ProductID;
+            }
+            set {
+                this.ReportPropertyChanging("ProductID");
+                this._ProductID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Products")]
+    [System.Serializable()]
+    public class Products : System.Data.Objects.DataClasses.EntityObject {
+        private int _ProductID;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int ProductID {
+            get {
+                return this._ProductID;
+            }
+            set {
+                this.ReportPropertyChanging("ProductID");
+                this._ProductID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Shippers")]
+    [System.Serializable()]
+    public class Shippers : System.Data.Objects.DataClasses.EntityObject {
+        private int _ShipperID;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int ShipperID {
+            get {
+                return this._ShipperID;
+            }
+            set {
+                this.ReportPropertyChanging("ShipperID");
+                this._ShipperID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ShipperID");
+            }
+        }
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Suppliers")]
+    [System.Serializable()]
+    public class Suppliers : System.Data.Objects.DataClasses.EntityObject {
+        private int _SupplierID;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int SupplierID {
+            get {
+                return this._SupplierID;
+            }
+            set {
+                this.ReportPropertyChanging("SupplierID");
+                this._SupplierID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("SupplierID");
             }
         }
     }
