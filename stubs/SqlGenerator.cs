@@ -13,17 +13,16 @@ namespace PostgresEntityProvider
 {
     sealed class SqlGenerator
     {
-        static readonly Dictionary<PrimitiveTypeKind, Tuple<DbType, string>> Types = new Dictionary<PrimitiveTypeKind, Tuple<DbType, string>>
+        static readonly Dictionary<PrimitiveTypeKind, DbType> DbTypes = new Dictionary<PrimitiveTypeKind, DbType>
         {
-            { PrimitiveTypeKind.Boolean, Tuple.Create(DbType.Boolean, "bool") },
-            { PrimitiveTypeKind.Int32, Tuple.Create(DbType.Int32, "int4") },
-            { PrimitiveTypeKind.Int64, Tuple.Create(DbType.Int64, "int8") },
-            { PrimitiveTypeKind.String, Tuple.Create(DbType.String, "varchar") },
-            { PrimitiveTypeKind.DateTime, Tuple.Create(DbType.DateTime, "timestamp") },
-            { PrimitiveTypeKind.Binary, Tuple.Create(DbType.Binary, "bytea") },
+            { PrimitiveTypeKind.Int32, DbType.Int32 },
+            { PrimitiveTypeKind.Int64, DbType.Int64 },
+            { PrimitiveTypeKind.String, DbType.String },
+            { PrimitiveTypeKind.DateTime, DbType.DateTime },
+            { PrimitiveTypeKind.Binary, DbType.Binary },
         };
 
-        static readonly Dictionary<DbExpressionKind, string> Operators = new Dictionary<DbExpressionKind, string>
+        static readonly Dictionary<DbExpressionKind, string> Keywords = new Dictionary<DbExpressionKind, string>
         {
             { DbExpressionKind.Equals, " = " },
             { DbExpressionKind.NotEquals, " <> " },
@@ -50,7 +49,7 @@ namespace PostgresEntityProvider
         {
             foreach (var parameter in tree.Parameters)
             {
-                command.Parameters.Add(new NpgsqlParameter { ParameterName = parameter.Key, DbType = Type(parameter.Value).Item1 });
+                command.Parameters.Add(new NpgsqlParameter { ParameterName = parameter.Key, DbType = DbTypeOf(parameter.Value) });
             }
             switch (tree)
             {
@@ -60,7 +59,7 @@ namespace PostgresEntityProvider
                 case DbInsertCommandTree insert:
                     var values = insert.SetClauses.Cast<DbSetClause>().ToList();
                     return "INSERT INTO " + Target(insert.Target)
-                        + (values.Count == 0 ? " DEFAULT VALUES" : " (" + string.Join(", ", values.Select(Column)) + ") VALUES (" + string.Join(", ", values.Select(v => Scalar(v.Value))) + ")")
+                        + " (" + string.Join(", ", values.Select(Column)) + ") VALUES (" + string.Join(", ", values.Select(v => Scalar(v.Value))) + ")"
                         + Returning(insert.Returning);
                 case DbUpdateCommandTree update:
                     return "UPDATE " + Target(update.Target)
@@ -91,14 +90,11 @@ namespace PostgresEntityProvider
                 case DbProjectExpression project:
                     Bind(project.Input, out from);
                     return Select(Translate(project.Projection), "FROM " + from);
-                case DbJoinExpression join when Operators.ContainsKey(join.ExpressionKind):
+                case DbJoinExpression join when Keywords.ContainsKey(join.ExpressionKind):
                     Bind(join.Left, out from);
                     Bind(join.Right, out other);
                     var on = Scalar(join.JoinCondition);
-                    return Select(Row(join.Left, join.Right), "FROM " + from + Operators[join.ExpressionKind] + other + " ON " + on);
-                case DbSortExpression sort:
-                    input = Bind(sort.Input, out from);
-                    return new Rel("SELECT * FROM " + from + OrderBy(sort.SortOrder), input.Columns, false);
+                    return Select(Row(join.Left, join.Right), "FROM " + from + Keywords[join.ExpressionKind] + other + " ON " + on);
                 case DbLimitExpression limit:
                     input = Relation(limit.Argument);
                     return new Rel("SELECT * FROM " + input.From("t" + aliases++) + " LIMIT " + Scalar(limit.Limit), input.Columns, false);
@@ -154,16 +150,12 @@ namespace PostgresEntityProvider
                     return "NULL";
                 case DbParameterReferenceExpression parameter:
                     return "@" + parameter.ParameterName;
-                case DbBinaryExpression binary when Operators.ContainsKey(binary.ExpressionKind):
-                    return "(" + Scalar(binary.Left) + Operators[binary.ExpressionKind] + Scalar(binary.Right) + ")";
+                case DbBinaryExpression binary when Keywords.ContainsKey(binary.ExpressionKind):
+                    return "(" + Scalar(binary.Left) + Keywords[binary.ExpressionKind] + Scalar(binary.Right) + ")";
                 case DbNotExpression not:
                     return "(NOT " + Scalar(not.Argument) + ")";
                 case DbIsNullExpression isNull:
                     return "(" + Scalar(isNull.Argument) + " IS NULL)";
-                case DbCaseExpression @case:
-                    return "CASE" + string.Concat(@case.When.Zip(@case.Then, (w, t) => " WHEN " + Scalar(w) + " THEN " + Scalar(t))) + " ELSE " + Scalar(@case.Else) + " END";
-                case DbCastExpression cast:
-                    return "CAST(" + Scalar(cast.Argument) + " AS " + Type(cast.ResultType).Item2 + ")";
                 default:
                     throw new NotSupportedException(expression.ExpressionKind.ToString());
             }
@@ -202,8 +194,6 @@ namespace PostgresEntityProvider
         string Returning(DbExpression returning) => returning == null ? ""
             : " RETURNING " + string.Join(", ", Translate(returning).Members.Select(m => m.Value.Sql + " AS " + Quote(m.Key)));
 
-        string OrderBy(IList<DbSortClause> order) => " ORDER BY " + string.Join(", ", order.Select(c => Scalar(c.Expression) + (c.Ascending ? "" : " DESC")));
-
         static string Column(DbSetClause clause) => Quote(((DbPropertyExpression)clause.Property).Property.Name);
 
         // Geometry leaves the database as extended WKT (DbSpatialDataReader reads it back).
@@ -223,10 +213,10 @@ namespace PostgresEntityProvider
             return schema?.Value is string schemaName ? Quote(schemaName) + "." + name : name;
         }
 
-        static Tuple<DbType, string> Type(TypeUsage type)
+        static DbType DbTypeOf(TypeUsage type)
         {
             var kind = ((PrimitiveType)type.EdmType).PrimitiveTypeKind;
-            return Types.TryGetValue(kind, out var known) ? known : throw new NotSupportedException(kind.ToString());
+            return DbTypes.TryGetValue(kind, out var dbType) ? dbType : throw new NotSupportedException(kind.ToString());
         }
 
         static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
