@@ -54,8 +54,7 @@ namespace PostgresEntityProvider
             switch (tree)
             {
                 case DbQueryCommandTree query:
-                    var rel = Relation(query.Query);
-                    return query.Query is DbProjectExpression ? rel.Sql : Select(Instantiate(rel.Columns, "t"), "FROM " + rel.From("t")).Sql;
+                    return Relation(query.Query).Sql;
                 case DbInsertCommandTree insert:
                     var values = insert.SetClauses.Cast<DbSetClause>().ToList();
                     return "INSERT INTO " + Target(insert.Target)
@@ -64,7 +63,7 @@ namespace PostgresEntityProvider
                 case DbUpdateCommandTree update:
                     return "UPDATE " + Target(update.Target)
                         + " SET " + string.Join(", ", update.SetClauses.Cast<DbSetClause>().Select(v => Column(v) + " = " + Scalar(v.Value)))
-                        + " WHERE " + Scalar(update.Predicate) + Returning(update.Returning);
+                        + " WHERE " + Scalar(update.Predicate);
                 case DbDeleteCommandTree delete:
                     return "DELETE FROM " + Target(delete.Target) + " WHERE " + Scalar(delete.Predicate);
                 default:
@@ -205,13 +204,7 @@ namespace PostgresEntityProvider
 
         static bool IsGeometry(EdmProperty property) => ((PrimitiveType)property.TypeUsage.EdmType).PrimitiveTypeKind == PrimitiveTypeKind.Geometry;
 
-        static string Table(EntitySetBase set)
-        {
-            set.MetadataProperties.TryGetValue("Schema", false, out var schema);
-            set.MetadataProperties.TryGetValue("Table", false, out var table);
-            var name = Quote(table?.Value as string ?? set.Name);
-            return schema?.Value is string schemaName ? Quote(schemaName) + "." + name : name;
-        }
+        static string Table(EntitySetBase set) => Quote((string)set.MetadataProperties["Schema"].Value) + "." + Quote(set.Name);
 
         static DbType DbTypeOf(TypeUsage type)
         {
