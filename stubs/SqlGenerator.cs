@@ -81,7 +81,7 @@ namespace PostgresEntityProvider
                     var properties = Properties(scan.Target);
                     var template = new Value(properties.ToDictionary(p => p.Name, p => new Value(p.Name)));
                     return properties.Any(IsGeometry)
-                        ? new Rel("SELECT " + string.Join(", ", properties.Select(p => ColumnValue(p, "") + " AS " + Quote(p.Name))) + " FROM " + Table(scan.Target), template, false)
+                        ? new Rel("SELECT " + string.Join(", ", properties.Select(p => ColumnValue(p) + " AS " + Quote(p.Name))) + " FROM " + Table(scan.Target), template, false)
                         : new Rel(Table(scan.Target), template, true);
                 case DbFilterExpression filter:
                     input = Bind(filter.Input, out from);
@@ -186,7 +186,7 @@ namespace PostgresEntityProvider
         string Target(DbExpressionBinding target)
         {
             var set = ((DbScanExpression)target.Expression).Target;
-            variables[target.VariableName] = new Value(Properties(set).ToDictionary(p => p.Name, p => new Value(ColumnValue(p, ""))));
+            variables[target.VariableName] = new Value(Properties(set).ToDictionary(p => p.Name, p => new Value(ColumnValue(p))));
             return Table(set);
         }
 
@@ -196,9 +196,9 @@ namespace PostgresEntityProvider
         static string Column(DbSetClause clause) => Quote(((DbPropertyExpression)clause.Property).Property.Name);
 
         // Geometry leaves the database as extended WKT (DbSpatialDataReader reads it back).
-        static string ColumnValue(EdmProperty property, string qualifier) => IsGeometry(property)
-            ? "ST_AsEWKT(" + qualifier + Quote(property.Name) + ")"
-            : qualifier + Quote(property.Name);
+        static string ColumnValue(EdmProperty property) => IsGeometry(property)
+            ? "ST_AsEWKT(" + Quote(property.Name) + ")"
+            : Quote(property.Name);
 
         static List<EdmProperty> Properties(EntitySetBase set) => set.ElementType.Members.OfType<EdmProperty>().ToList();
 
