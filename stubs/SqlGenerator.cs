@@ -137,7 +137,8 @@ namespace PostgresEntityProvider
                 case DbPropertyExpression _:
                     return Translate(expression).Sql ?? throw new NotSupportedException("row-typed " + expression.ExpressionKind);
                 case DbConstantExpression constant:
-                    var name = "p" + command.Parameters.Count;
+                    // EF's parameter names begin with a letter, so a constant's cannot take one of them.
+                    var name = "_p" + command.Parameters.Count;
                     if (constant.Value is DbGeometry geometry)
                     {
                         command.Parameters.AddWithValue(name, "SRID=" + geometry.CoordinateSystemId + ";" + geometry.AsText());

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Objects;
 using System.Linq;
 using VS2008SP1.Business;
 using Xunit;
@@ -85,6 +86,7 @@ public class NorthwindEntitiesTests
             Assert.Equal("Nancy", employee.FirstName);
             Assert.Equal(2, context.Employees.Where(e => e.EmployeeID == saved.EmployeeID || e.EmployeeID == saved.ManagerID).ToList().Count);
             Assert.Equal("Eastern", context.Region.Single(r => r.RegionID == key).RegionDescription);
+            Assert.Single(context.CreateQuery<Region>("SELECT VALUE r FROM Region AS r WHERE r.RegionID = @p1 AND r.RegionDescription = 'Eastern'", new ObjectParameter("p1", key)));
             Assert.Equal("East coast", context.RegionInfo.Single(r => r.RegionID == key).RegionInfo1);
             Assert.Equal("Boston", context.Territories.Single(t => t.TerritoryID == text).TerritoryDescription);
             Assert.Single(context.Orders.Where(o => o.OrderID == key));
